@@ -1,0 +1,8 @@
+namespace DraroRex
+{
+    public class zenlerixBanner
+    {
+        public int id { get; set; }
+        public string picurl { get; set; }
+    }
+}

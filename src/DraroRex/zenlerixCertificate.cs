@@ -1,0 +1,8 @@
+namespace DraroRex
+{
+    public class zenlerixCertificate
+    {
+        public int id { get; set; }
+        public string name { get; set; }
+    }
+}

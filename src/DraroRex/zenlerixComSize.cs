@@ -1,0 +1,9 @@
+namespace DraroRex
+{
+    public class zenlerixComSize
+    {
+        public int id { get; set; }
+        public string name { get; set; }
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace DraroRex
+{
+    public class zenlerixComm
+    {
+    }
+
+}

@@ -32,6 +32,13 @@ namespace DraroRex.Tests
             Assert.Equal("", share.data.title);
             Assert.Equal("", share.data.title2);
             Assert.Equal("", share.data.content);
+
+            velrivioXspUser user = JsonSerializer.Deserialize<velrivioXspUser>("{\"listVideo\":[{\"lng\":116.397128,\"lat\":39.916527}]}");
+            Assert.Equal(116.397128m, user.listVideo.Single().lng);
+            Assert.Equal(39.916527m, user.listVideo.Single().lat);
+            velrivioXspVideo xspVideo = JsonSerializer.Deserialize<velrivioXspVideo>("{\"lng\":121.473701,\"lat\":31.230416}");
+            Assert.Equal(121.473701m, xspVideo.lng);
+            Assert.Equal(31.230416m, xspVideo.lat);
         }
 
         [Fact]

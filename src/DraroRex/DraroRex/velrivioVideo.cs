@@ -171,11 +171,11 @@ namespace DraroRex
         /// <summary>
         /// 
         /// </summary>
-        public int lng { get; set; }
+        public decimal lng { get; set; }
         /// <summary>
         /// 
         /// </summary>
-        public int lat { get; set; }
+        public decimal lat { get; set; }
         /// <summary>
         /// 视频宽度
         /// </summary>

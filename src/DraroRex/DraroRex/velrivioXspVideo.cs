@@ -151,11 +151,11 @@ namespace DraroRex
         /// <summary>
         /// 
         /// </summary>
-        public int lng { get; set; }
+        public decimal lng { get; set; }
         /// <summary>
         /// 
         /// </summary>
-        public int lat { get; set; }
+        public decimal lat { get; set; }
         /// <summary>
         /// 招聘信息id
         /// </summary>

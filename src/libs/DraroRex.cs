@@ -673,7 +673,7 @@ namespace DraroRex
         public List<zenlerixWTime> GetList()
         {
 
-            List<zenlerixWTime> list = new List<zenlerixWTime>() {
+            return new List<zenlerixWTime>() {
                 new zenlerixWTime(){
                 id = 2,
                 name="在校学生" },
@@ -701,7 +701,6 @@ namespace DraroRex
                  new zenlerixWTime(){
                 id = 10,
                 name="10年以上" }};
-            return list;
         }
     }
     public class velrivioReport
